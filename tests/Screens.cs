@@ -1,19 +1,17 @@
-using System;
-using Ramco.VW.RT.Web.Core;
-using Xunit;
+using System.Collections.Generic;
+using System.Linq;
+using acapaddsass_.example;
 
 namespace acapaddsass_.tests
 {
     /// <summary>
-    /// The four screen classes, loaded the way the runtime loads them: by type name.
+    /// The names of the four screen classes, which each test loads as the example does: by type name.
     /// </summary>
     public static class Screens
     {
-        public static TheoryData<string> Names = new TheoryData<string> { "main", "adl", "ainfovw", "notes" };
-
-        public static IILBO Load(string sScreen)
+        public static IEnumerable<object[]> Names
         {
-            return (IILBO)Activator.CreateInstance(Type.GetType("acapaddsass_.acapaddsass" + sScreen + ", acapaddsass", true));
+            get { return Program.arrScreens.Select(sName => new object[] { sName }); }
         }
     }
 }
