@@ -59,6 +59,7 @@ namespace acapaddsass_.tests
             Assert.True(oScreen.Constructor_After_InitializeControls(ref htContextItems));
             Assert.True(oScreen.Constructor_After_AddViewInfo(ref htContextItems));
             Assert.True(oScreen.Constructor_End(ref htContextItems));
+            AssertPassed(oScreen);
         }
 
         [Theory]
@@ -101,6 +102,7 @@ namespace acapaddsass_.tests
             Assert.Null(oScreen.GetControl_End(ref htContextItems, ref sControlID));
             Assert.Null(oScreen.GetVariable("gvUser"));
             Assert.Equal("btnSave", sControlID);
+            AssertPassed(oScreen);
         }
 
         [Theory]
