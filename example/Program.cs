@@ -164,14 +164,14 @@ namespace acapaddsass_.example
             r.Show("PreProcess3_End", ILBO.PreProcess3_End(ref r.htContextItems));
 
             // 9: a task
-            r.Show("PerformTask_Start", ILBO.PerformTask_Start(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL, ref r.htContextItems), "; url " + Request.Text(r.sTargetURL));
-            r.Show("PerformTask", ILBO.PerformTask(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL), "; url " + Request.Text(r.sTargetURL));
-            r.Show("PerformTask_After_Context", ILBO.PerformTask_After_Context(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL, ref r.htContextItems, ref r.ISMContext, ref r.ISManager, ref r.IMsg, ref r.IHandler, ref r.IDBroker), "; url " + Request.Text(r.sTargetURL));
-            r.Show("PerformTask_Before_ExecuteService", ILBO.PerformTask_Before_ExecuteService(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL, ref r.htContextItems, ref r.ISMContext, ref r.ISManager, ref r.IMsg, ref r.IHandler, ref r.IDBroker), "; url " + Request.Text(r.sTargetURL));
+            r.ShowTask("PerformTask_Start", ILBO.PerformTask_Start(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL, ref r.htContextItems));
+            r.ShowTask("PerformTask", ILBO.PerformTask(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL));
+            r.ShowTask("PerformTask_After_Context", ILBO.PerformTask_After_Context(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL, ref r.htContextItems, ref r.ISMContext, ref r.ISManager, ref r.IMsg, ref r.IHandler, ref r.IDBroker));
+            r.ShowTask("PerformTask_Before_ExecuteService", ILBO.PerformTask_Before_ExecuteService(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL, ref r.htContextItems, ref r.ISMContext, ref r.ISManager, ref r.IMsg, ref r.IHandler, ref r.IDBroker));
             r.Show("ExecuteService_Start", ILBO.ExecuteService_Start(ref r.sServiceName));
             r.Show("ExecuteService_End", ILBO.ExecuteService_End(ref r.sServiceName));
-            r.Show("PerformTask_After_ExecuteService", ILBO.PerformTask_After_ExecuteService(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL, ref r.htContextItems, ref r.ISMContext, ref r.ISManager, ref r.IMsg, ref r.IHandler, ref r.IDBroker, ref r.bServiceResult), "; url " + Request.Text(r.sTargetURL));
-            r.Show("PerformTask_End", ILBO.PerformTask_End(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL, ref r.htContextItems, ref r.ISMContext, ref r.ISManager, ref r.IMsg, ref r.IHandler, ref r.IDBroker, ref r.bServiceResult), "; url " + Request.Text(r.sTargetURL));
+            r.ShowTask("PerformTask_After_ExecuteService", ILBO.PerformTask_After_ExecuteService(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL, ref r.htContextItems, ref r.ISMContext, ref r.ISManager, ref r.IMsg, ref r.IHandler, ref r.IDBroker, ref r.bServiceResult));
+            r.ShowTask("PerformTask_End", ILBO.PerformTask_End(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL, ref r.htContextItems, ref r.ISMContext, ref r.ISManager, ref r.IMsg, ref r.IHandler, ref r.IDBroker, ref r.bServiceResult));
 
             // 10: the async task path
             r.Show("BeginPerformTask_Start", ICallOut.BeginPerformTask_Start(r.cb, r.reqState, ref r.htContextItems));
@@ -187,7 +187,7 @@ namespace acapaddsass_.example
             r.Show("EndPerformTask_End", ICallOut.EndPerformTask_End(r.ar, ref r.htContextItems, ref r.ISMContext, ref r.ISManager, ref r.IMsg, ref r.IHandler, ref r.IDBroker, ref r.bServiceResult));
 
             // 11: a failed stage
-            r.Show("PerformTask_ErrHdlr", ILBO.PerformTask_ErrHdlr(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL, ref r.htContextItems, ref r.ex), "; url " + Request.Text(r.sTargetURL));
+            r.ShowTask("PerformTask_ErrHdlr", ILBO.PerformTask_ErrHdlr(r.sControlID, r.sEventName, r.sEventDetails, out r.sTargetURL, ref r.htContextItems, ref r.ex));
             r.Show("GetDataItem_ErrHdlr", ILBO.GetDataItem_ErrHdlr(ref r.sLinkID, ref r.sDataItemName, ref r.nInstance, ref r.htContextItems, ref r.ex));
             r.Show("EndPerformTask_ErrHdlr", ICallOut.EndPerformTask_ErrHdlr(r.ar, ref r.htContextItems, ref r.ex));
 

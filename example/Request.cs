@@ -83,6 +83,14 @@ namespace acapaddsass_.example
                 + (lstChanged.Count == 0 ? "; all as passed" : "; changed: " + string.Join(", ", lstChanged)));
         }
 
+        /// <summary>
+        /// Show for a task hook, which also gives back the target URL through its out parameter.
+        /// </summary>
+        public void ShowTask(string sHook, bool bAnswer)
+        {
+            Show(sHook, bAnswer, "; url " + Text(sTargetURL));
+        }
+
         public static string Text(object oAnswer)
         {
             if (oAnswer == Returned)
