@@ -27,8 +27,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				IControl c=null;
-				return c;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -45,8 +44,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				string s="";
-				return s;
+				return "";
 			}
 			catch(Exception e)
 			{
@@ -83,8 +81,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				IGlobalVariable g=null;
-				return g;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -120,8 +117,7 @@ namespace acapaddsass_
 			try
 			{
 				// Every data item is reported as having exactly one instance.
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 			catch (Exception e)
 			{
@@ -215,8 +211,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -609,8 +604,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				IControl c=null;
-				return c;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -622,8 +616,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				IControl c=null;
-				return c;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -635,8 +628,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				IControl c=null;
-				return c;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -648,8 +640,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				IControl c=null;
-				return c;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -661,8 +652,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				IControl c=null;
-				return c;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -674,8 +664,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				IControl c=null;
-				return c;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -687,8 +676,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				string s="";
-				return s;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -700,8 +688,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				string s="";
-				return s;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -713,8 +700,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				string s="";
-				return s;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -726,8 +712,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				string s="";
-				return s;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -739,8 +724,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				string s="";
-				return s;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -752,8 +736,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				string s="";
-				return s;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -765,8 +748,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 			catch (Exception e)
 			{
@@ -778,8 +760,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 			catch (Exception e)
 			{
@@ -791,8 +772,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 			catch (Exception e)
 			{
@@ -804,8 +784,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 			catch (Exception e)
 			{
@@ -817,8 +796,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 			catch (Exception e)
 			{
@@ -830,8 +808,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 			catch (Exception e)
 			{
@@ -912,8 +889,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				IGlobalVariable g=null;
-				return g;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -925,8 +901,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				IGlobalVariable g=null;
-				return g;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -1735,8 +1710,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -1748,8 +1722,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -1761,8 +1734,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch (Exception e)
 			{

@@ -38,8 +38,7 @@ namespace acapaddsass_
             {
                 // The value stays null on every path. The try block cannot throw, so the catch is
                 // only reached if code is added above the return.
-                IControl retControl = null;
-                return retControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -66,8 +65,7 @@ namespace acapaddsass_
         {
             try
             {
-                string sRetVal = "";
-                return sRetVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -131,8 +129,7 @@ namespace acapaddsass_
         {
             try
             {
-                IGlobalVariable retGlobalVariable = null;
-                return retGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -187,8 +184,7 @@ namespace acapaddsass_
 
                 // The count is 1, not 0. A caller that treats 0 as "no rows" still gets one row
                 // from this class.
-                Int64 retInstances = 1;
-                return retInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -208,8 +204,7 @@ namespace acapaddsass_
 
             try
             {
-                bool retVal = true;
-                return retVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -229,8 +224,7 @@ namespace acapaddsass_
         {
             try
             {
-                bool retVal = true;
-                return retVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -248,8 +242,7 @@ namespace acapaddsass_
         {
             try
             {
-                bool retVal = true;
-                return retVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -371,8 +364,7 @@ namespace acapaddsass_
         {
             try
             {
-                string retDisplayUrl = "";
-                return retDisplayUrl;
+                return "";
             }
             catch (Exception ex)
             {
@@ -870,8 +862,7 @@ namespace acapaddsass_
             // though it is passed by ref.
             try
             {
-                IControl retControl = null;
-                return retControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -888,8 +879,7 @@ namespace acapaddsass_
         {
             try
             {
-                IControl retControl = null;
-                return retControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -907,8 +897,7 @@ namespace acapaddsass_
             // End of control lookup. It returns null.
             try
             {
-                IControl retControl = null;
-                return retControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -924,8 +913,7 @@ namespace acapaddsass_
         {
             try
             {
-                IControl retControl = null;
-                return retControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -943,8 +931,7 @@ namespace acapaddsass_
             // Control-lookup error handler. It returns null and does not read exx.
             try
             {
-                IControl retControl = null;
-                return retControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -960,8 +947,7 @@ namespace acapaddsass_
         {
             try
             {
-                IControl retControl = null;
-                return retControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -980,8 +966,7 @@ namespace acapaddsass_
             // value; here it is always the empty string.
             try
             {
-                string sRetVal = "";
-                return sRetVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -998,8 +983,7 @@ namespace acapaddsass_
         {
             try
             {
-                string sRetVal = "";
-                return sRetVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1017,8 +1001,7 @@ namespace acapaddsass_
             // End of the data-item read. The result is the empty string.
             try
             {
-                string sRetVal = "";
-                return sRetVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1034,8 +1017,7 @@ namespace acapaddsass_
         {
             try
             {
-                string sRetVal = "";
-                return sRetVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1053,8 +1035,7 @@ namespace acapaddsass_
             // Data-item read error handler. It returns an empty string and leaves exx alone.
             try
             {
-                string sRetVal = "";
-                return sRetVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1070,8 +1051,7 @@ namespace acapaddsass_
         {
             try
             {
-                string sRetVal = "";
-                return sRetVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1094,8 +1074,7 @@ namespace acapaddsass_
             {
                 // Keep this at 1 to stay consistent with the other instance-count hooks. A caller
                 // comparing them would otherwise get different row counts.
-                Int64 retInstances = 1;
-                return retInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1111,8 +1090,7 @@ namespace acapaddsass_
         {
             try
             {
-                Int64 retInstances = 1;
-                return retInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1130,8 +1108,7 @@ namespace acapaddsass_
             // End of the instance count. It returns 1.
             try
             {
-                Int64 retInstances = 1;
-                return retInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1147,8 +1124,7 @@ namespace acapaddsass_
         {
             try
             {
-                Int64 retInstances = 1;
-                return retInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1166,8 +1142,7 @@ namespace acapaddsass_
             // Instance-count error handler. It still returns 1 instead of 0 after a failure.
             try
             {
-                Int64 retInstances = 1;
-                return retInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1183,8 +1158,7 @@ namespace acapaddsass_
         {
             try
             {
-                Int64 retInstances = 1;
-                return retInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1304,8 +1278,7 @@ namespace acapaddsass_
             // By-ref overload of GetVariable. It returns null, like the single-argument form.
             try
             {
-                IGlobalVariable retGlobalVariable = null;
-                return retGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1322,8 +1295,7 @@ namespace acapaddsass_
         {
             try
             {
-                IGlobalVariable retGlobalVariable = null;
-                return retGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2078,8 +2050,7 @@ namespace acapaddsass_
             // returns true. The two give different values for the same name.
             try
             {
-                object cVal = null;
-                return cVal;
+                return null;
             }
 
             catch (Exception ex)
@@ -2095,8 +2066,7 @@ namespace acapaddsass_
             // Hashtable counterpart. It returns null.
             try
             {
-                object cVal = null;
-                return cVal;
+                return null;
             }
 
             catch (Exception ex)
@@ -2116,8 +2086,7 @@ namespace acapaddsass_
             // End of the context read. It returns null.
             try
             {
-                object retVal = null;
-                return retVal;
+                return null;
             }
 
             catch (Exception ex)
@@ -2133,8 +2102,7 @@ namespace acapaddsass_
             // Hashtable counterpart of GetContextValue_End.
             try
             {
-                object retVal = null;
-                return retVal;
+                return null;
             }
 
             catch (Exception ex)
@@ -2154,8 +2122,7 @@ namespace acapaddsass_
             // Context-read error handler. It returns null.
             try
             {
-                object retVal = null;
-                return retVal;
+                return null;
             }
 
             catch (Exception Xex)
@@ -2171,8 +2138,7 @@ namespace acapaddsass_
             // Hashtable counterpart of the context-read error handler.
             try
             {
-                object retVal = null;
-                return retVal;
+                return null;
             }
 
             catch (Exception Xex)
@@ -2463,8 +2429,7 @@ namespace acapaddsass_
             // overload.
             try
             {
-                string retDisplayUrl = "";
-                return retDisplayUrl;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2483,8 +2448,7 @@ namespace acapaddsass_
             // End of the display-URL lookup. It returns an empty string.
             try
             {
-                string retDisplayUrl = "";
-                return retDisplayUrl;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2503,8 +2467,7 @@ namespace acapaddsass_
             // Display-URL error handler. It returns an empty string.
             try
             {
-                string retDisplayUrl = "";
-                return retDisplayUrl;
+                return "";
             }
             catch (Exception Xex)
             {
