@@ -58,9 +58,8 @@ namespace acapaddsass_
         {
             try
             {
-                // Convert.ToInt32(1) gives the int 1, which widens to long. The reported instance
-                // count is therefore always 1, whatever the link or item name.
-                return Convert.ToInt32(1);
+                // The reported instance count is always 1, whatever the link or item name.
+                return 1;
             }
             catch (Exception ex)
             {
@@ -826,7 +825,7 @@ namespace acapaddsass_
         {
             try
             {
-                return Convert.ToInt32(1);
+                return 1;
             }
             catch (Exception ex)
             {
@@ -838,7 +837,7 @@ namespace acapaddsass_
         {
             try
             {
-                return Convert.ToInt32(1);
+                return 1;
             }
             catch (Exception ex)
             {
@@ -850,7 +849,7 @@ namespace acapaddsass_
         {
             try
             {
-                return Convert.ToInt32(1);
+                return 1;
             }
             catch (Exception ex)
             {
@@ -862,7 +861,7 @@ namespace acapaddsass_
         {
             try
             {
-                return Convert.ToInt32(1);
+                return 1;
             }
             catch (Exception ex)
             {
@@ -877,7 +876,7 @@ namespace acapaddsass_
         {
             try
             {
-                return Convert.ToInt32(1);
+                return 1;
             }
             catch (Exception ex)
             {
@@ -889,7 +888,7 @@ namespace acapaddsass_
         {
             try
             {
-                return Convert.ToInt32(1);
+                return 1;
             }
             catch (Exception ex)
             {
