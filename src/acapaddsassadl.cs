@@ -244,8 +244,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				Object obj = true;
-				return obj;
+				return true;
 			}
 			catch(Exception e)
 			{
@@ -1448,8 +1447,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				Object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -1461,8 +1459,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				Object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -1474,8 +1471,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				Object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -1487,8 +1483,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				Object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -1500,8 +1495,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				Object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -1513,8 +1507,7 @@ namespace acapaddsass_
 		{
 			try
 			{
-				Object obj = null;
-				return obj;
+				return null;
 			}
 			catch (Exception e)
 			{
