@@ -2549,12 +2549,10 @@ namespace acapaddsass_
                 // HttpContext.Current is null on threads with no request. The resulting
                 // NullReferenceException is caught below, so calling this off a request thread
                 // records nothing.
-                System.Web.HttpContext ctx;
-                ctx = System.Web.HttpContext.Current;
                 // A direct cast, not an "as" cast. A session value of another type throws
                 // InvalidCastException, and the empty catch absorbs it the same way as a missing
                 // value.
-                ISessionManager mgr = (ISessionManager)ctx.Session["SessionManager"];
+                ISessionManager mgr = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 IMessage msg = mgr.GetMessageObject();
                 // The method label passed here is the text each caller builds from its own name
                 // and argument values. That text is what identifies the failing hook in the
