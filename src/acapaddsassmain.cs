@@ -21,8 +21,8 @@ namespace acapaddsass_
     /// true, or an instance count of 1. A failing synchronous hook records the error through
     /// FillMessageObject and then either rethrows or, for the PerformTask stage hooks, returns
     /// false. Most hooks come in pairs, one taking a generic Dictionary and one taking a Hashtable
-    /// of context items. Keep both overloads of a pair in step, because the shown code does not
-    /// show which one the runtime calls.
+    /// of context items. Keep both overloads of a pair in step, because the runtime may call
+    /// either one.
     /// </summary>
     public class acapaddsassmain : IILBO, IContext, IIlboCallOut
     {
@@ -517,8 +517,8 @@ namespace acapaddsass_
         /// </summary>
         public void InitializeControls_Start(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            // The summary above asks for ResetControls to be called from here. The shown body does
-            // not call it, so the controls are not reset from this hook.
+            // The summary above asks for ResetControls to be called from here. This body does not
+            // call it, so the controls are not reset from this hook.
             try
             {
             }
